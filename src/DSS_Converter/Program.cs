@@ -29,7 +29,6 @@ namespace DssConverter
         {
             try
             {
-                var whichObjectType = ObjectToSerialize.GetType();
                 var mySerializer =
                     new XmlSerializer(ObjectToSerialize.GetType());
 
