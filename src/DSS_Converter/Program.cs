@@ -8,7 +8,6 @@ using DssConverter.Classes;
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
@@ -119,8 +118,7 @@ namespace DssConverter
             Application.SetCompatibleTextRenderingDefault(false);
 
             // Register the TorvaNexWinforms assembly for skins support
-            Assembly assembly = typeof(TorvaNexWinforms).Assembly;
-            SkinManager.Default.RegisterAssembly(assembly);
+            SkinManager.Default.RegisterAssembly(typeof(TorvaNexWinforms).Assembly);
 
             AppearanceObject.DefaultFont = new System.Drawing.Font("Calibri", 11F);
 

@@ -30,16 +30,14 @@ namespace DssConverter.Classes
         {
             var executingAssembly = Assembly.GetExecutingAssembly();
             var fileInfo = FileVersionInfo.GetVersionInfo(executingAssembly.Location);
-            var programName = fileInfo.ProductName;
-            return programName ?? "";
+            return fileInfo.ProductName ?? "";
         }
 
         public string GetCurrentFileVersion()
         {
             var executingAssembly = Assembly.GetExecutingAssembly();
             var fileInfo = FileVersionInfo.GetVersionInfo(executingAssembly.Location);
-            var currentFileVersion = fileInfo.FileVersion;
-            return currentFileVersion;
+            return fileInfo.FileVersion;
         }
 
         public string GetProgramInfoString()
